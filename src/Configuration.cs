@@ -6,15 +6,12 @@ using System.Text.RegularExpressions;
 using System.Data;
 using System.Drawing;
 using System.ComponentModel;
-using OEIShared.UI;
 using OEIShared.Utils;
 using OEIShared.IO.TwoDA;
 using NWN2Toolset;
 using NWN2Toolset.NWN2.Views;
 using NWN2Toolset.NWN2.Data;
 using NWN2Toolset.NWN2.Data.Campaign;
-using NWN2Toolset.NWN2.Data.Scripts;
-using NWN2Toolset.NWN2.Data.TypedReferences;
 using MySql.Data.MySqlClient;
 using leg_common;
 

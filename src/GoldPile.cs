@@ -5,7 +5,6 @@ using NWN2Toolset.NWN2.Data.Templates;
 using NWN2Toolset.NWN2.Views;
 using NWN2Toolset;
 using OEIShared.IO;
-using OEIShared.IO.GFF;
 using OEIShared.IO.TwoDA;
 using System;
 using System.Collections;

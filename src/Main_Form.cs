@@ -1,7 +1,6 @@
 using NWN2Toolset.NWN2.Data;
 using NWN2Toolset.NWN2.Data.TypedCollections;
 using OEIShared.IO;
-using OEIShared.IO.GFF;
 using System;
 using System.Windows.Forms;
 
