@@ -1,7 +1,5 @@
 using System.Linq;
 using System.Windows.Forms;
-using NWN2Toolset;
-using NWN2Toolset.NWN2.Data;
 using Xunit;
 
 namespace Legends_Loot_Plugin.Tests
