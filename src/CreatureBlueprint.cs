@@ -600,6 +600,8 @@ namespace Legends_Loot_Plugin
 
     private void buttonRemove_Click(object sender, EventArgs e)
     {
+      // An empty grid has no current cell, and so nothing to remove.
+      if (dataGridViewItems.CurrentCell == null) { return; }
       string sRemove = dataGridViewItems.Rows[dataGridViewItems.CurrentCell.RowIndex].Cells[0].Value.ToString();
       // Later rows shift up by one, and Finish renumbers everything on save.
       dataGridViewItems.Rows.RemoveAt(dataGridViewItems.CurrentCell.RowIndex);
@@ -1034,6 +1036,7 @@ namespace Legends_Loot_Plugin
         BlueprintVars.RemoveBluePrintVariable(bBlueprint, "LEG_LOOT_TableGroupCount_" + i.ToString(), "Integer", sBluePrintType);
         BlueprintVars.RemoveBluePrintVariable(bBlueprint, "LEG_LOOT_BaseType_" + i.ToString(), "String", sBluePrintType);
         BlueprintVars.RemoveBluePrintVariable(bBlueprint, "LEG_LOOT_RandomBase_" + i.ToString(), "String", sBluePrintType);
+        BlueprintVars.RemoveBluePrintVariable(bBlueprint, "LEG_LOOT_PreCon_" + i.ToString(), "String", sBluePrintType);
         BlueprintVars.RemoveBluePrintVariable(bBlueprint, "LEG_LOOT_Properties_" + i.ToString(), "Integer", sBluePrintType);
         BlueprintVars.RemoveBluePrintVariable(bBlueprint, "LEG_LOOT_RequiredProp_" + i.ToString(), "Integer", sBluePrintType);
         BlueprintVars.RemoveBluePrintVariable(bBlueprint, "LEG_LOOT_RequiredPropPar1_" + i.ToString(), "Integer", sBluePrintType);
@@ -1101,12 +1104,16 @@ namespace Legends_Loot_Plugin
             // Hard Item quantities at or below zero become 1, and a chance at or below zero
             // becomes 100. For example, MinQty "0" is saved as "1". An empty alternate chance
             // stays empty.
-            if (myMinQty != "")
+            // "2DA" is shown for a Hard Item loaded without a MinQty key. Like a Dynamic Item's,
+            // it is stored as an empty value, which the load code turns back into "2DA".
+            if (myMinQty == "2DA") { myMinQty = ""; }
+            else if (myMinQty != "")
             {
               if (Convert.ToInt32(myMinQty) <= 0) { myMinQty = "1"; }
             }
             else { myMinQty = "1"; }
-            if (myMaxQty != "")
+            if (myMaxQty == "2DA") { myMaxQty = ""; }
+            else if (myMaxQty != "")
             {
               if (Convert.ToInt32(myMaxQty) <= 0) { myMaxQty = "1"; }
             }
@@ -1206,6 +1213,15 @@ namespace Legends_Loot_Plugin
             BlueprintVars.UpdateBluePrintVariable(bBlueprint, "LEG_LOOT_TableCode_" + i.ToString(), "String", dataGridViewItems.Rows[i - 1].Cells[1].Value.ToString(), sBluePrintType);
             BlueprintVars.UpdateBluePrintVariable(bBlueprint, "LEG_LOOT_TableGroupCount_" + i.ToString(), "Integer", dataGridViewItems.Rows[i - 1].Cells[8].Value.ToString(), sBluePrintType);
           }
+          else if (this.dataGridViewItems.Rows[i - 1].Cells[0].Value.ToString() == "Pre-Configured")
+          {
+            // Only the load code makes these rows. Their key, quantities and chance are written
+            // back as they were read.
+            BlueprintVars.UpdateBluePrintVariable(bBlueprint, "LEG_LOOT_PreCon_" + i.ToString(), "String", dataGridViewItems.Rows[i - 1].Cells[1].Value.ToString(), sBluePrintType);
+            BlueprintVars.UpdateBluePrintVariable(bBlueprint, "LEG_LOOT_MinQty_" + i.ToString(), "Integer", dataGridViewItems.Rows[i - 1].Cells[2].Value.ToString(), sBluePrintType);
+            BlueprintVars.UpdateBluePrintVariable(bBlueprint, "LEG_LOOT_MaxQty_" + i.ToString(), "Integer", dataGridViewItems.Rows[i - 1].Cells[3].Value.ToString(), sBluePrintType);
+            BlueprintVars.UpdateBluePrintVariable(bBlueprint, "LEG_LOOT_Chance_" + i.ToString(), "Integer", dataGridViewItems.Rows[i - 1].Cells[4].Value.ToString(), sBluePrintType);
+          }
         }
         // Scripts are attached only when rows exist.
         if (sBluePrintType == "Placeable")
@@ -1263,7 +1279,11 @@ namespace Legends_Loot_Plugin
 
     private void dataGridViewItems_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
     {
+      // A header double-clicked on an empty grid leaves no current cell.
+      if (dataGridViewItems.CurrentCell == null) { return; }
       string sRemove = dataGridViewItems.Rows[dataGridViewItems.CurrentCell.RowIndex].Cells[0].Value.ToString();
+      // A Pre-Configured row has no input group to be taken back into, so it stays in the grid.
+      if (sRemove == "Pre-Configured") { return; }
       int iLine = dataGridViewItems.CurrentCell.RowIndex;
       // Every field is reset first, so the checkbox branches below only need to set true for flags
       // that are present.
@@ -1279,7 +1299,8 @@ namespace Legends_Loot_Plugin
         if (myItemName != "")
         {
           myItemBlueprint = BlueprintSearch.FindItemBlueprintByResRef(myItemName, true, true, true);
-          mysName = Utility.StripQuotes(((NWN2ItemTemplate)myItemBlueprint).LocalizedName.ToString());
+          // An alternate item that is not in the module leaves the box empty.
+          mysName = Utility.StripQuotes(((NWN2ItemTemplate)myItemBlueprint)?.LocalizedName.ToString() ?? "");
           comboBoxHardItemAlternateItems.Text = mysName;
         }
         textBoxHardItemMinQty.Text = dataGridViewItems.Rows[iLine].Cells[2].Value.ToString();

@@ -105,7 +105,7 @@ namespace Legends_Loot_Plugin
                         // Loading stops at the first database entry with no matching template.
                         // Groups and rows read so far stay on screen, and later rows are not
                         // shown.
-                        return;
+                        break;
                     }
 
                     //update the form
@@ -204,7 +204,7 @@ namespace Legends_Loot_Plugin
                     object _ResRef = myReader.GetValue(1);
 
                     //find item name in blueprints
-                     string sItemName = Utility.StripQuotes(BlueprintSearch.FindItemBlueprintByResRef(_ResRef.ToString(), true, true, true).LocalizedName.ToString());
+                     string sItemName = Utility.StripQuotes(BlueprintSearch.FindItemBlueprintByResRef(_ResRef.ToString(), true, true, true)?.LocalizedName.ToString() ?? "");
 
                     //update the form
                     dataGridViewGroupLoot.Rows.Add(_TableID, _ResRef, sItemName);
@@ -269,7 +269,7 @@ namespace Legends_Loot_Plugin
                     object _ResRef = myReader.GetValue(1);
 
                     //find item name in blueprints
-                    string sItemName = Utility.StripQuotes(BlueprintSearch.FindItemBlueprintByResRef(_ResRef.ToString(), true, true, true).LocalizedName.ToString());
+                    string sItemName = Utility.StripQuotes(BlueprintSearch.FindItemBlueprintByResRef(_ResRef.ToString(), true, true, true)?.LocalizedName.ToString() ?? "");
 
                     //update the form
                     dataGridViewGroupLoot.Rows.Add(_TableID , _ResRef, sItemName);
@@ -309,7 +309,7 @@ namespace Legends_Loot_Plugin
                         object _ResRef = myReader.GetValue(1);
 
                         //find item name in blueprints
-                        string sItemName = Utility.StripQuotes(BlueprintSearch.FindItemBlueprintByResRef(_ResRef.ToString(), true, true, true).LocalizedName.ToString());
+                        string sItemName = Utility.StripQuotes(BlueprintSearch.FindItemBlueprintByResRef(_ResRef.ToString(), true, true, true)?.LocalizedName.ToString() ?? "");
 
                         //update the form
                         dataGridViewGroupLoot.Rows.Add(_TableID, _ResRef, sItemName);

@@ -168,14 +168,15 @@ namespace Legends_Loot_Plugin
                             MessageBox.Show("1You must select a gold instance first.", "Error 2: No Gold", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             this.Hide();
                             Close();
+                            return;
 
                         }
                     }
                     //Didn't get a good blueprint
                 }
             }
-            // Reached when there is no area viewer or area, or no selected instance matched. A
-            // match returns from inside the loop.
+            // Reached when there is no area viewer or area, or no instance is selected. A match, or a
+            // first instance of another type, returns from inside the loop.
             MessageBox.Show("You must select a gold instance first.", "Error 3: No Gold", MessageBoxButtons.OK, MessageBoxIcon.Error);
             this.Hide();
             Close();

@@ -1,8 +1,10 @@
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using leg_common;
+using NWN2Toolset.NWN2.Data;
 using NWN2Toolset.NWN2.Data.Blueprints;
 using OEIShared.Utils;
 using Xunit;
@@ -80,6 +82,81 @@ namespace Legends_Loot_Plugin.Tests
                 Assert.Equal(added, loaded);
                 Assert.StartsWith("LOOT_", TestHost.Var(chest.Variables, "LEG_LOOT_ID"));
                 Assert.Equal("leg_loot_onopen", chest.OnOpen.ToString());
+                Assert.Empty(t.Messages);
+            }
+        }
+
+        public static void DoubleClick(DataGridView grid, int row)
+        {
+            grid.CurrentCell = grid.Rows[row].Cells[0];
+            typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, row) });
+        }
+
+        static void Set(NWN2ScriptVarTable variables, string name, string type, string value)
+        {
+            variables.Add(new NWN2ScriptVariable { Name = name, Type = type, Value = value });
+        }
+
+        /// <summary>
+        /// Entry 1 is Pre-Configured; entry 2 a Hard Item with no MinQty key, so shown as 2DA. The
+        /// first is double-clicked, then Finish is clicked; both must come out as they went in.
+        /// </summary>
+        public static void PreConfiguredAndTwoDAEntriesSurviveEditAndFinish(TestHost t, NWN2ScriptVarTable variables, string menuField)
+        {
+            Set(variables, "LEG_LOOT_Count", "Integer", "2");
+            Set(variables, "LEG_LOOT_PreCon_1", "String", "precon_a");
+            Set(variables, "LEG_LOOT_MinQty_1", "Integer", "2");
+            Set(variables, "LEG_LOOT_MaxQty_1", "Integer", "3");
+            Set(variables, "LEG_LOOT_Chance_1", "Integer", "50");
+            Set(variables, "LEG_LOOT_HardItem_2", "String", "it_sword");
+            Set(variables, "LEG_LOOT_Chance_2", "Integer", "100");
+            int rows = 0;
+            t.OpenFromMenu(menuField, f =>
+            {
+                DataGridView grid = TestHost.Field<DataGridView>(f, "dataGridViewItems");
+                DoubleClick(grid, 0);
+                rows = grid.Rows.Count;
+                TestHost.Click(f, "buttonCreatureFinish");
+            });
+            Assert.Equal(2, rows);
+            Assert.Equal("precon_a|2|3|50|it_sword||", string.Join("|", new[] { "PreCon_1", "MinQty_1", "MaxQty_1", "Chance_1", "HardItem_2", "MinQty_2", "MaxQty_2" }.Select(n => TestHost.Var(variables, "LEG_LOOT_" + n))));
+            Assert.Empty(t.Messages);
+        }
+
+        [Fact]
+        public void CreaturePreConfiguredAndTwoDAEntriesSurviveEditAndFinish()
+        {
+            using (TestHost t = new TestHost())
+            {
+                t.UsePrefix();
+                NWN2CreatureBlueprint goblin = new NWN2CreatureBlueprint();
+                t.Host.BlueprintView.Selection.Add(goblin);
+                PreConfiguredAndTwoDAEntriesSurviveEditAndFinish(t, goblin.Variables, "menuFileEditCreatureBlueprint");
+            }
+        }
+
+        [Fact]
+        public void EditingAnEntryWhoseAlternateIsNotInTheModuleThenRemovingFromTheEmptyGrid()
+        {
+            using (TestHost t = new TestHost())
+            {
+                t.UsePrefix();
+                NWN2CreatureBlueprint goblin = new NWN2CreatureBlueprint();
+                Set(goblin.Variables, "LEG_LOOT_Count", "Integer", "1");
+                Set(goblin.Variables, "LEG_LOOT_HardItem_1", "String", "it_sword");
+                Set(goblin.Variables, "LEG_LOOT_MinQty_1", "Integer", "1");
+                Set(goblin.Variables, "LEG_LOOT_HardAlternate_1", "String", "it_gone");
+                t.Host.BlueprintView.Selection.Add(goblin);
+                string item = null;
+                t.OpenFromMenu("menuFileEditCreatureBlueprint", f =>
+                {
+                    DataGridView grid = TestHost.Field<DataGridView>(f, "dataGridViewItems");
+                    DoubleClick(grid, 0);
+                    item = TestHost.Field<ComboBox>(f, "comboBoxHardItemItems").Text;
+                    TestHost.Click(f, "buttonRemove");
+                    Assert.Equal(0, grid.Rows.Count);
+                });
+                Assert.Equal("Sword", item);
                 Assert.Empty(t.Messages);
             }
         }

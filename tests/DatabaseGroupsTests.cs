@@ -30,5 +30,27 @@ namespace Legends_Loot_Plugin.Tests
                 Assert.Empty(t.Messages);
             }
         }
+
+        [Fact]
+        public void AnItemNotInTheModuleIsShownWithoutANameWhenAGroupIsChosenAddedToOrCleared()
+        {
+            using (TestHost t = new TestHost())
+            {
+                t.UsePrefix();
+                t.Sql("INSERT INTO `" + t.Prefix + "_items` VALUES ('G1', 'it_sword'), ('G1', 'it_gone')");
+                t.OpenFromMenu("menuFileDatabaseItemGroups", f =>
+                {
+                    DataGridView grid = TestHost.Field<DataGridView>(f, "dataGridViewGroupLoot");
+                    TestHost.Field<ComboBox>(f, "comboBoxItemGroups").SelectedIndex = 0;
+                    Assert.Equal(new[] { "G1", "it_gone", "" }, TestHost.Row(grid.Rows[0], 3));
+                    TestHost.Field<ComboBox>(f, "comboBoxItem").Text = "Ring of Power";
+                    TestHost.Click(f, "buttonAdd");
+                    Assert.Equal(3, grid.RowCount);
+                    TestHost.Field<ComboBox>(f, "comboBoxItemGroups").Text = "";
+                    Assert.Equal(3, grid.RowCount);
+                });
+                Assert.Contains("Item: it_gone", t.Messages.Single());
+            }
+        }
     }
 }

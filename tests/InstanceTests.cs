@@ -46,6 +46,30 @@ namespace Legends_Loot_Plugin.Tests
         }
 
         [Fact]
+        public void GoldPileWithAnotherTypeSelectedFirstSaysSoOnceAndBindsNothing()
+        {
+            using (TestHost t = new TestHost())
+            {
+                NWN2PlaceableInstance pile = SelectPlaceable(t);
+                t.Host.AreaContents.AreaViewer.SelectedInstances.Insert(0, new NWN2WaypointInstance());
+                t.OpenFromMenu("goldPileInstanceToolStripMenuItem", f => { });
+                Assert.Contains("1You must select a gold instance first.", t.Messages.Single());
+                Assert.Equal("", TestHost.Var(pile.Variables, "LEG_LOOT_ID"));
+            }
+        }
+
+        [Fact]
+        public void PlaceableInstancePreConfiguredAndTwoDAEntriesSurviveEditAndFinish()
+        {
+            using (TestHost t = new TestHost())
+            {
+                t.UsePrefix();
+                NWN2PlaceableInstance chest = SelectPlaceable(t);
+                BlueprintTests.PreConfiguredAndTwoDAEntriesSurviveEditAndFinish(t, chest.Variables, "placeableInstanceToolStripMenuItem");
+            }
+        }
+
+        [Fact]
         public void GoldPileWithoutAnAreaSaysSoAndCloses()
         {
             using (TestHost t = new TestHost())
