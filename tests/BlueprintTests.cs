@@ -86,7 +86,7 @@ namespace Legends_Loot_Plugin.Tests
             }
         }
 
-        public static void DoubleClick(DataGridView grid, int row)
+        static void DoubleClick(DataGridView grid, int row)
         {
             grid.CurrentCell = grid.Rows[row].Cells[0];
             typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, row) });
