@@ -126,8 +126,7 @@ namespace Legends_Loot_Plugin
 			// otherwise it goes into the module's.
 			if (this.myMasterConfig.CampaignLevel == "TRUE")
 			{
-				NWN2Campaign camp = new NWN2Campaign();
-				camp = NWN2CampaignManager.Instance.ActiveCampaign;
+				NWN2Campaign camp = NWN2CampaignManager.Instance.ActiveCampaign;
 				camp.Repository.CreateResource(newGenResName,rType);
 				newGenResPathName = Path.Combine(camp.Repository.DirectoryName, sGenFilename);
 			}
@@ -223,7 +222,6 @@ namespace Legends_Loot_Plugin
 			newGenResStream.WriteLine("const string DATABASETYPE = \"nwnx\";\t\t\t\t\t\t// This is the database type.  Valid values: nwnx");
 
 			newGenResStream.Close();
-			NWN2GameModule moduleName = NWN2ToolsetMainForm.App.Module;
 
 			// Adding Script gotta essentially load it from disk to add it.  The *FIRST TIME THIS IS DONE* 
 			// in a module it will prompt the user to compile the script...
@@ -234,8 +232,7 @@ namespace Legends_Loot_Plugin
 			{
 				if (this.myMasterConfig.CampaignLevel == "TRUE")
 				{
-					NWN2Campaign camp = new NWN2Campaign();
-					camp = NWN2CampaignManager.Instance.ActiveCampaign;
+					NWN2Campaign camp = NWN2CampaignManager.Instance.ActiveCampaign;
 					camp.Scripts.Add(scrptNew);
 				}
 				else

@@ -379,7 +379,7 @@ namespace Legends_Loot_Plugin
                   if (myItemBlueprint != null)
                   {
                     string myQty2 = "";
-                    string myName = Utility.StripQuotes(((NWN2ItemTemplate)myItemBlueprint).LocalizedName.ToString());
+                    string myName = Utility.StripQuotes(myItemBlueprint.LocalizedName.ToString());
                     string myQty1 = BlueprintVars.GetBluePrintVariable(bBlueprint, "LEG_LOOT_MinQty_" + i.ToString(), "Integer", sBluePrintType);
                     // A Hard Item with no MinQty key shows "2DA" in both quantity cells, and its
                     // MaxQty key is not read.
@@ -602,7 +602,6 @@ namespace Legends_Loot_Plugin
     {
       // An empty grid has no current cell, and so nothing to remove.
       if (dataGridViewItems.CurrentCell == null) { return; }
-      string sRemove = dataGridViewItems.Rows[dataGridViewItems.CurrentCell.RowIndex].Cells[0].Value.ToString();
       // Later rows shift up by one, and Finish renumbers everything on save.
       dataGridViewItems.Rows.RemoveAt(dataGridViewItems.CurrentCell.RowIndex);
     }
@@ -619,7 +618,7 @@ namespace Legends_Loot_Plugin
         // When no blueprint matches, no row is added and the form keeps its values.
         if (myItemBlueprint != null)
         {
-          string mysName3 = Utility.StripQuotes(((NWN2ItemTemplate)myItemBlueprint).LocalizedName.ToString());
+          string mysName3 = Utility.StripQuotes(myItemBlueprint.LocalizedName.ToString());
           string mysName4 = textBoxHardItemMinQty.Text.Trim();
           if (mysName4 == "") { mysName4 = "1"; }
           string mysName5 = textBoxHardItemMaxQty.Text.Trim();
@@ -964,7 +963,6 @@ namespace Legends_Loot_Plugin
     {
       int iType;
       iType = comboBoxDynReqProp.SelectedIndex + 1;
-      string mysName18 = iType.ToString();
       // A cleared selection, such as the one CleanUpForm makes, gives 0 and leaves the current
       // parameter lists as they are.
       if (iType > 0)
@@ -1233,7 +1231,7 @@ namespace Legends_Loot_Plugin
           IResourceEntry eFoundResource = myPlaceableBluePrint.OnOpen;
           if (eFoundResource != null)
           {
-            currListeningPattern = ((NWN2PlaceableTemplate)myPlaceableBluePrint).OnOpen.ToString();
+            currListeningPattern = myPlaceableBluePrint.OnOpen.ToString();
           }
           else
           {
@@ -1244,7 +1242,7 @@ namespace Legends_Loot_Plugin
           // Scripts.CreateLegendsScript, and the returned resource replaces it.
           if (currListeningPattern == "")
           {
-            ((NWN2PlaceableTemplate)myPlaceableBluePrint).OnOpen = eOnOpen;
+            myPlaceableBluePrint.OnOpen = eOnOpen;
           }
           else if ((!Regex.Match(currListeningPattern, "lg_ope").Success) && (!Regex.Match(currListeningPattern, "leg_loot_onopen").Success))
           {
@@ -1257,7 +1255,7 @@ namespace Legends_Loot_Plugin
             }
 
             eResult = Scripts.GetScriptResource(sResource);
-            ((NWN2PlaceableTemplate)myPlaceableBluePrint).OnOpen = eResult;
+            myPlaceableBluePrint.OnOpen = eResult;
           }
         }
         else if (sBluePrintType == "NPC")
@@ -1293,14 +1291,14 @@ namespace Legends_Loot_Plugin
         radioButtonHardOnly.Checked = true;
         string myItemName = dataGridViewItems.Rows[iLine].Cells[5].Value.ToString();
         NWN2Toolset.NWN2.Data.Blueprints.NWN2ItemBlueprint myItemBlueprint = BlueprintSearch.FindItemBlueprintByResRef(myItemName, true, true, true);
-        string mysName = Utility.StripQuotes(((NWN2ItemTemplate)myItemBlueprint).LocalizedName.ToString());
+        string mysName = Utility.StripQuotes(myItemBlueprint.LocalizedName.ToString());
         comboBoxHardItemItems.Text = mysName;
         myItemName = dataGridViewItems.Rows[iLine].Cells[18].Value.ToString();
         if (myItemName != "")
         {
           myItemBlueprint = BlueprintSearch.FindItemBlueprintByResRef(myItemName, true, true, true);
           // An alternate item that is not in the module leaves the box empty.
-          mysName = Utility.StripQuotes(((NWN2ItemTemplate)myItemBlueprint)?.LocalizedName.ToString() ?? "");
+          mysName = Utility.StripQuotes(myItemBlueprint?.LocalizedName.ToString() ?? "");
           comboBoxHardItemAlternateItems.Text = mysName;
         }
         textBoxHardItemMinQty.Text = dataGridViewItems.Rows[iLine].Cells[2].Value.ToString();
