@@ -301,8 +301,8 @@ namespace Legends_Loot_Plugin
                             // Leaves the dialog open. Everything above has already been written.
                             return;
                         }
-                        newscriptOnUsed = leg_common.Scripts.GetScriptResource(strnewscriptOnDeath);
-                        myPlaceableInstanceBluePrint.OnDeath = newscriptOnUsed;
+                        IResourceEntry newscriptOnDeath = leg_common.Scripts.GetScriptResource(strnewscriptOnDeath);
+                        myPlaceableInstanceBluePrint.OnDeath = newscriptOnDeath;
                     }
                 }
                 

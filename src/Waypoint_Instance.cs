@@ -540,10 +540,10 @@ namespace Legends_Loot_Plugin
                           string myQtyMult = InstanceVars.GetInstanceVariable(myBluePrint, "LEG_LOOT_QtyMultiplyer_" + i.ToString(), "Integer", sBluePrintType);
                           string myQtyMultNoEx = InstanceVars.GetInstanceVariable(myBluePrint, "LEG_LOOT_QtyMultiplyerNoExempt_" + i.ToString(), "Integer", sBluePrintType);
                           string myPropCount = InstanceVars.GetInstanceVariable(myBluePrint, "LEG_LOOT_Properties_" + i.ToString(), "Integer", sBluePrintType);
-                          string mmyReqProp = InstanceVars.GetInstanceVariable(myBluePrint, "LEG_LOOT_RequiredProp_" + i.ToString(), "Integer", sBluePrintType);
-                          string mymyReqPropPara1 = InstanceVars.GetInstanceVariable(myBluePrint, "LEG_LOOT_RequiredPropPar1_" + i.ToString(), "Integer", sBluePrintType);
-                          string mymyReqPropPara2 = InstanceVars.GetInstanceVariable(myBluePrint, "LEG_LOOT_RequiredPropPar2_" + i.ToString(), "Integer", sBluePrintType);
-                          string mymyReqPropPara3 = InstanceVars.GetInstanceVariable(myBluePrint, "LEG_LOOT_RequiredPropPar3_" + i.ToString(), "Integer", sBluePrintType);
+                          string myReqProp = InstanceVars.GetInstanceVariable(myBluePrint, "LEG_LOOT_RequiredProp_" + i.ToString(), "Integer", sBluePrintType);
+                          string myReqPropPara1 = InstanceVars.GetInstanceVariable(myBluePrint, "LEG_LOOT_RequiredPropPar1_" + i.ToString(), "Integer", sBluePrintType);
+                          string myReqPropPara2 = InstanceVars.GetInstanceVariable(myBluePrint, "LEG_LOOT_RequiredPropPar2_" + i.ToString(), "Integer", sBluePrintType);
+                          string myReqPropPara3 = InstanceVars.GetInstanceVariable(myBluePrint, "LEG_LOOT_RequiredPropPar3_" + i.ToString(), "Integer", sBluePrintType);
                           string myReqPropInc = InstanceVars.GetInstanceVariable(myBluePrint, "LEG_LOOT_RequiredPropInc_" + i.ToString(), "Integer", sBluePrintType);
                           string myAllowDupes = InstanceVars.GetInstanceVariable(myBluePrint, "LEG_LOOT_AllowDupeProps_" + i.ToString(), "Integer", sBluePrintType);
                           string myItemLevel = InstanceVars.GetInstanceVariable(myBluePrint, "LEG_LOOT_ItemLevel_" + i.ToString(), "Integer", sBluePrintType);
@@ -562,7 +562,7 @@ namespace Legends_Loot_Plugin
 
                           // The dynamic row fills all 22 cells, and cell 17 (Unique) stays empty
                           // for this type.
-                          dataGridViewItems.Rows.Add(sFound1, mysItem, myQty1, myQty2, myUChance, sFound1a, sFound2a, myQtyMult, myPropCount, myItemLevel, myRandomName, myLootLevel, myItemLevelMax, myAllowDupes, myQtyMultNoEx, myReqPropInc, myIdentify, "", mmyReqProp, mymyReqPropPara1, mymyReqPropPara2, mymyReqPropPara3);
+                          dataGridViewItems.Rows.Add(sFound1, mysItem, myQty1, myQty2, myUChance, sFound1a, sFound2a, myQtyMult, myPropCount, myItemLevel, myRandomName, myLootLevel, myItemLevelMax, myAllowDupes, myQtyMultNoEx, myReqPropInc, myIdentify, "", myReqProp, myReqPropPara1, myReqPropPara2, myReqPropPara3);
                         }
                         else
                         {
@@ -1203,14 +1203,14 @@ namespace Legends_Loot_Plugin
             InstanceVars.UpdateInstanceVariable(myBluePrint, "LEG_LOOT_Properties_" + i.ToString(), "Integer", dataGridViewItems.Rows[i - 1].Cells[8].Value.ToString(), sBluePrintType);
             string myReqProp = this.dataGridViewItems.Rows[i - 1].Cells[18].Value.ToString();
             string myReqPropPara1 = this.dataGridViewItems.Rows[i - 1].Cells[19].Value.ToString();
-            string myRwqPropPara2 = this.dataGridViewItems.Rows[i - 1].Cells[20].Value.ToString();
-            string myRwqPropPara3 = this.dataGridViewItems.Rows[i - 1].Cells[21].Value.ToString();
+            string myReqPropPara2 = this.dataGridViewItems.Rows[i - 1].Cells[20].Value.ToString();
+            string myReqPropPara3 = this.dataGridViewItems.Rows[i - 1].Cells[21].Value.ToString();
             // "0" comes from SelectedIndex -1 in buttonAdd_Click, meaning no required property was
             // chosen. The parameter keys are still written.
             if (myReqProp != "0") { InstanceVars.UpdateInstanceVariable(myBluePrint, "LEG_LOOT_RequiredProp_" + i.ToString(), "Integer", myReqProp, sBluePrintType); }
             InstanceVars.UpdateInstanceVariable(myBluePrint, "LEG_LOOT_RequiredPropPar1_" + i.ToString(), "Integer", myReqPropPara1, sBluePrintType);
-            InstanceVars.UpdateInstanceVariable(myBluePrint, "LEG_LOOT_RequiredPropPar2_" + i.ToString(), "Integer", myRwqPropPara2, sBluePrintType);
-            InstanceVars.UpdateInstanceVariable(myBluePrint, "LEG_LOOT_RequiredPropPar3_" + i.ToString(), "Integer", myRwqPropPara3, sBluePrintType);
+            InstanceVars.UpdateInstanceVariable(myBluePrint, "LEG_LOOT_RequiredPropPar2_" + i.ToString(), "Integer", myReqPropPara2, sBluePrintType);
+            InstanceVars.UpdateInstanceVariable(myBluePrint, "LEG_LOOT_RequiredPropPar3_" + i.ToString(), "Integer", myReqPropPara3, sBluePrintType);
             string myReqPropInc = dataGridViewItems.Rows[i - 1].Cells[15].Value.ToString();
             InstanceVars.UpdateInstanceVariable(myBluePrint, "LEG_LOOT_RequiredPropInc_" + i.ToString(), "Integer", myReqPropInc, sBluePrintType);
             InstanceVars.UpdateInstanceVariable(myBluePrint, "LEG_LOOT_AllowDupeProps_" + i.ToString(), "Integer", dataGridViewItems.Rows[i - 1].Cells[13].Value.ToString(), sBluePrintType);
