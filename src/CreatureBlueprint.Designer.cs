@@ -1223,7 +1223,7 @@ namespace Legends_Loot_Plugin
       this.buttonCreatureFinish.TabIndex = 73;
       this.buttonCreatureFinish.Text = "&Finish";
       this.buttonCreatureFinish.UseVisualStyleBackColor = true;
-      this.buttonCreatureFinish.Click += new System.EventHandler(this.buttonWaypointFinish_Click);
+      this.buttonCreatureFinish.Click += new System.EventHandler(this.buttonCreatureFinish_Click);
       // 
       // groupBox2
       // 

@@ -989,7 +989,7 @@ namespace Legends_Loot_Plugin
     /// Rewrites every loot key on the blueprint from the grid and attaches the event scripts when
     /// at least one row exists.
     /// </summary>
-    private void buttonWaypointFinish_Click(object sender, EventArgs e)
+    private void buttonCreatureFinish_Click(object sender, EventArgs e)
     {
       NWN2Toolset.NWN2.Data.Blueprints.INWN2Blueprint bBlueprint = null;
       switch (sBluePrintType)

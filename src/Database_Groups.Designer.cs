@@ -19,7 +19,7 @@ namespace Legends_Loot_Plugin
             this.label3 = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
-            this.buttonBanterFinish = new System.Windows.Forms.Button();
+            this.buttonDatabaseGroupsFinish = new System.Windows.Forms.Button();
             this.buttonRemove = new System.Windows.Forms.Button();
             this.buttonAdd = new System.Windows.Forms.Button();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
@@ -65,15 +65,15 @@ namespace Legends_Loot_Plugin
             this.label2.TabIndex = 23;
             this.label2.Text = "Loot Group";
             // 
-            // buttonBanterFinish
+            // buttonDatabaseGroupsFinish
             // 
-            this.buttonBanterFinish.Location = new System.Drawing.Point(569, 367);
-            this.buttonBanterFinish.Name = "buttonBanterFinish";
-            this.buttonBanterFinish.Size = new System.Drawing.Size(106, 33);
-            this.buttonBanterFinish.TabIndex = 10;
-            this.buttonBanterFinish.Text = "&Finish";
-            this.buttonBanterFinish.UseVisualStyleBackColor = true;
-            this.buttonBanterFinish.Click += new System.EventHandler(this.buttonBanterFinish_Click);
+            this.buttonDatabaseGroupsFinish.Location = new System.Drawing.Point(569, 367);
+            this.buttonDatabaseGroupsFinish.Name = "buttonDatabaseGroupsFinish";
+            this.buttonDatabaseGroupsFinish.Size = new System.Drawing.Size(106, 33);
+            this.buttonDatabaseGroupsFinish.TabIndex = 10;
+            this.buttonDatabaseGroupsFinish.Text = "&Finish";
+            this.buttonDatabaseGroupsFinish.UseVisualStyleBackColor = true;
+            this.buttonDatabaseGroupsFinish.Click += new System.EventHandler(this.buttonDatabaseGroupsFinish_Click);
             // 
             // buttonRemove
             // 
@@ -235,7 +235,7 @@ namespace Legends_Loot_Plugin
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(687, 412);
-            this.Controls.Add(this.buttonBanterFinish);
+            this.Controls.Add(this.buttonDatabaseGroupsFinish);
             this.Controls.Add(this.groupBox1);
             this.Name = "Database_Groups";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
@@ -251,7 +251,7 @@ namespace Legends_Loot_Plugin
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.Button buttonBanterFinish;
+        private System.Windows.Forms.Button buttonDatabaseGroupsFinish;
         private System.Windows.Forms.Button buttonRemove;
         private System.Windows.Forms.Button buttonAdd;
         private System.Windows.Forms.GroupBox groupBox1;

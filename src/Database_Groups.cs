@@ -325,7 +325,7 @@ namespace Legends_Loot_Plugin
             }
         }
 
-        private void buttonBanterFinish_Click(object sender, EventArgs e)
+        private void buttonDatabaseGroupsFinish_Click(object sender, EventArgs e)
         {            
             this.Hide();
             this.Close();

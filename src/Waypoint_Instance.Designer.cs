@@ -122,8 +122,8 @@ namespace Legends_Loot_Plugin
       this.label22 = new System.Windows.Forms.Label();
       this.label24 = new System.Windows.Forms.Label();
       this.comboBoxDBGroup = new System.Windows.Forms.ComboBox();
-      this.buttonCreatureCancel = new System.Windows.Forms.Button();
-      this.buttonCreatureFinish = new System.Windows.Forms.Button();
+      this.buttonWaypointCancel = new System.Windows.Forms.Button();
+      this.buttonWaypointFinish = new System.Windows.Forms.Button();
       this.groupBox2 = new System.Windows.Forms.GroupBox();
       this.panel2 = new System.Windows.Forms.Panel();
       this.radioButtonOncePerPlayer = new System.Windows.Forms.RadioButton();
@@ -1205,25 +1205,25 @@ namespace Legends_Loot_Plugin
       this.comboBoxDBGroup.Sorted = true;
       this.comboBoxDBGroup.TabIndex = 60;
       // 
-      // buttonCreatureCancel
+      // buttonWaypointCancel
       // 
-      this.buttonCreatureCancel.Location = new System.Drawing.Point(14, 488);
-      this.buttonCreatureCancel.Name = "buttonCreatureCancel";
-      this.buttonCreatureCancel.Size = new System.Drawing.Size(106, 33);
-      this.buttonCreatureCancel.TabIndex = 72;
-      this.buttonCreatureCancel.Text = "&Cancel";
-      this.buttonCreatureCancel.UseVisualStyleBackColor = true;
-      this.buttonCreatureCancel.Click += new System.EventHandler(this.buttonCreatureCancel_Click);
+      this.buttonWaypointCancel.Location = new System.Drawing.Point(14, 488);
+      this.buttonWaypointCancel.Name = "buttonWaypointCancel";
+      this.buttonWaypointCancel.Size = new System.Drawing.Size(106, 33);
+      this.buttonWaypointCancel.TabIndex = 72;
+      this.buttonWaypointCancel.Text = "&Cancel";
+      this.buttonWaypointCancel.UseVisualStyleBackColor = true;
+      this.buttonWaypointCancel.Click += new System.EventHandler(this.buttonWaypointCancel_Click);
       // 
-      // buttonCreatureFinish
+      // buttonWaypointFinish
       // 
-      this.buttonCreatureFinish.Location = new System.Drawing.Point(712, 488);
-      this.buttonCreatureFinish.Name = "buttonCreatureFinish";
-      this.buttonCreatureFinish.Size = new System.Drawing.Size(106, 33);
-      this.buttonCreatureFinish.TabIndex = 73;
-      this.buttonCreatureFinish.Text = "&Finish";
-      this.buttonCreatureFinish.UseVisualStyleBackColor = true;
-      this.buttonCreatureFinish.Click += new System.EventHandler(this.buttonWaypointFinish_Click);
+      this.buttonWaypointFinish.Location = new System.Drawing.Point(712, 488);
+      this.buttonWaypointFinish.Name = "buttonWaypointFinish";
+      this.buttonWaypointFinish.Size = new System.Drawing.Size(106, 33);
+      this.buttonWaypointFinish.TabIndex = 73;
+      this.buttonWaypointFinish.Text = "&Finish";
+      this.buttonWaypointFinish.UseVisualStyleBackColor = true;
+      this.buttonWaypointFinish.Click += new System.EventHandler(this.buttonWaypointFinish_Click);
       // 
       // groupBox2
       // 
@@ -1321,8 +1321,8 @@ namespace Legends_Loot_Plugin
       this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
       this.ClientSize = new System.Drawing.Size(842, 527);
       this.Controls.Add(this.groupBox2);
-      this.Controls.Add(this.buttonCreatureCancel);
-      this.Controls.Add(this.buttonCreatureFinish);
+      this.Controls.Add(this.buttonWaypointCancel);
+      this.Controls.Add(this.buttonWaypointFinish);
       this.Controls.Add(this.groupBox1);
       this.Name = "Waypoint_Instance";
       this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
@@ -1357,8 +1357,8 @@ namespace Legends_Loot_Plugin
     private System.Windows.Forms.RadioButton radioButtonHardOnly;
     private System.Windows.Forms.Button buttonRemove;
     private System.Windows.Forms.Button buttonAdd;
-    private System.Windows.Forms.Button buttonCreatureCancel;
-    private System.Windows.Forms.Button buttonCreatureFinish;
+    private System.Windows.Forms.Button buttonWaypointCancel;
+    private System.Windows.Forms.Button buttonWaypointFinish;
     private System.Windows.Forms.GroupBox groupBoxDynamicItem;
     private System.Windows.Forms.MaskedTextBox textBoxDynMaxQty;
     private System.Windows.Forms.MaskedTextBox textBoxDynMinQty;

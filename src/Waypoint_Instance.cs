@@ -602,7 +602,7 @@ namespace Legends_Loot_Plugin
       this.Hide();
       Close();
     }
-    private void buttonCreatureCancel_Click(object sender, EventArgs e)
+    private void buttonWaypointCancel_Click(object sender, EventArgs e)
     {
       this.Hide();
       Close();

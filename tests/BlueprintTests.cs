@@ -101,7 +101,7 @@ namespace Legends_Loot_Plugin.Tests
         /// Entry 1 is Pre-Configured; entry 2 a Hard Item with no MinQty key, so shown as 2DA. The
         /// first is double-clicked, then Finish is clicked; both must come out as they went in.
         /// </summary>
-        public static void PreConfiguredAndTwoDAEntriesSurviveEditAndFinish(TestHost t, NWN2ScriptVarTable variables, string menuField)
+        public static void PreConfiguredAndTwoDAEntriesSurviveEditAndFinish(TestHost t, NWN2ScriptVarTable variables, string menuField, string finishButton)
         {
             Set(variables, "LEG_LOOT_Count", "Integer", "2");
             Set(variables, "LEG_LOOT_PreCon_1", "String", "precon_a");
@@ -116,7 +116,7 @@ namespace Legends_Loot_Plugin.Tests
                 DataGridView grid = TestHost.Field<DataGridView>(f, "dataGridViewItems");
                 DoubleClick(grid, 0);
                 rows = grid.Rows.Count;
-                TestHost.Click(f, "buttonCreatureFinish");
+                TestHost.Click(f, finishButton);
             });
             Assert.Equal(2, rows);
             Assert.Equal("precon_a|2|3|50|it_sword||", string.Join("|", new[] { "PreCon_1", "MinQty_1", "MaxQty_1", "Chance_1", "HardItem_2", "MinQty_2", "MaxQty_2" }.Select(n => TestHost.Var(variables, "LEG_LOOT_" + n))));
@@ -131,7 +131,7 @@ namespace Legends_Loot_Plugin.Tests
                 t.UsePrefix();
                 NWN2CreatureBlueprint goblin = new NWN2CreatureBlueprint();
                 t.Host.BlueprintView.Selection.Add(goblin);
-                PreConfiguredAndTwoDAEntriesSurviveEditAndFinish(t, goblin.Variables, "menuFileEditCreatureBlueprint");
+                PreConfiguredAndTwoDAEntriesSurviveEditAndFinish(t, goblin.Variables, "menuFileEditCreatureBlueprint", "buttonCreatureFinish");
             }
         }
 

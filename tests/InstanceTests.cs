@@ -65,7 +65,7 @@ namespace Legends_Loot_Plugin.Tests
             {
                 t.UsePrefix();
                 NWN2PlaceableInstance chest = SelectPlaceable(t);
-                BlueprintTests.PreConfiguredAndTwoDAEntriesSurviveEditAndFinish(t, chest.Variables, "placeableInstanceToolStripMenuItem");
+                BlueprintTests.PreConfiguredAndTwoDAEntriesSurviveEditAndFinish(t, chest.Variables, "placeableInstanceToolStripMenuItem", "buttonWaypointFinish");
             }
         }
 
@@ -91,7 +91,7 @@ namespace Legends_Loot_Plugin.Tests
                     Assert.Equal("Placeable Instance", f.Text);
                     TestHost.Field<ComboBox>(f, "comboBoxHardItemItems").Text = "Sword";
                     TestHost.Click(f, "buttonAdd");
-                    TestHost.Click(f, "buttonCreatureFinish");
+                    TestHost.Click(f, "buttonWaypointFinish");
                 });
                 Assert.Equal("1", TestHost.Var(chest.Variables, "LEG_LOOT_Count"));
                 Assert.Equal("it_sword", TestHost.Var(chest.Variables, "LEG_LOOT_HardItem_1"));
