@@ -290,10 +290,10 @@ namespace Legends_Loot_Plugin
 			}
 			catch (MySqlException exDB)
 			{
-				// Error numbers 0 and 1042 are reported as "no database configured". The settings
-				// file, module variables and script are already written by then, so only the table
-				// setup is skipped.
-				if (exDB.Number == 0 || exDB.Number == 1042)
+				// No error number, or unable to connect, is reported as "no database configured".
+				// The settings file, module variables and script are already written by then, so
+				// only the table setup is skipped.
+				if (exDB.Number == (int)MySqlErrorCode.None || exDB.Number == (int)MySqlErrorCode.UnableToConnectToHost)
 				{
 					MessageBox.Show("NOTE: A database has not been configured in the master configurator.  Some of this plugin depends on a database however some options may still work.\r\n\r\nIMPORTANT: If you add a database later you will need to come back here and click FINISH to complete THIS configuration to setup the database.");
 				}
